@@ -12,6 +12,12 @@ namespace MeldaNor.X.Export {
         UnpostedOnly,
         
         UnpostedIfNone,
+        
+        Open,
+        
+        Closed,
+        
+        All,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3056.0")]
@@ -292,10 +298,12 @@ namespace MeldaNor.X.Export {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://XMLAPI/")]
     [System.Xml.Serialization.XmlRootAttribute("GetExchangeRateDataResponse", Namespace="http://tempuri.org/", IsNullable=false)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://ws.xledger.net/")]
     public partial class GetExchangeRateDataResponseBody {
         
         private string getExchangeRateDataResultField;
         
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string GetExchangeRateDataResult {
             get {
                 return this.getExchangeRateDataResultField;

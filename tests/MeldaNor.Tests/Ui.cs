@@ -1,0 +1,55 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+
+namespace MeldaNor.Tests
+{
+    /// <summary>The program's own window, shown so that its buttons take clicks.</summary>
+    public sealed class Ui : IDisposable
+    {
+        public readonly TestForm Form;
+
+        public Ui()
+        {
+            Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".config/.mono/certs/MY"));
+            Form = new TestForm();
+            Form.Show();
+        }
+
+        public T Get<T>(string name) where T : Control
+        {
+            return (T)Form.Controls.Find(name, true)[0];
+        }
+
+        public void Select(string operation)
+        {
+            var ops = Get<ComboBox>("cbWebServiceMethod");
+            ops.SelectedIndex = ops.Items.IndexOf(operation);
+        }
+
+        public void Logon(string user, string password, string entity)
+        {
+            Get<TextBox>("txtUserName").Text = user;
+            Get<TextBox>("txtPassword").Text = password;
+            Get<TextBox>("txtEntityCode").Text = entity;
+        }
+
+        public void Param(int slot, string text)
+        {
+            Get<TextBox>("txtParam" + slot).Text = text;
+        }
+
+        public string Click(string button)
+        {
+            Get<TextBox>("txtResult").Text = "";
+            Get<Button>(button).PerformClick();
+            return Get<TextBox>("txtResult").Text;
+        }
+
+        public void Dispose()
+        {
+            Form.Close();
+            Form.Dispose();
+        }
+    }
+}
