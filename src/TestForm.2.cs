@@ -118,7 +118,7 @@ namespace MeldaNor
                             txtResult.Text = soapClient.GetEmployeeDetailsSchema(txtUserName.Text, session, Settings.Default.Application).Replace("\n", "\r\n");
                             break;
                         case 21:
-                            txtResult.Text = soapClient.GetEmployeePositionSchema(txtUserName.Text, session, Settings.Default.Application).Replace("\n", "\r\n");
+                            txtResult.Text = soapClient.GetEmployeeBalanceSchema(txtUserName.Text, session, Settings.Default.Application).Replace("\n", "\r\n");
                             break;
                         case 22:
                             txtResult.Text = soapClient.GetEmployeePositionSchema(txtUserName.Text, session, Settings.Default.Application).Replace("\n", "\r\n");

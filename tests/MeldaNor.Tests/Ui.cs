@@ -1,6 +1,9 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace MeldaNor.Tests
 {
@@ -8,6 +11,12 @@ namespace MeldaNor.Tests
     public sealed class Ui : IDisposable
     {
         public readonly TestForm Form;
+
+        static Ui()
+        {
+            // The service replacement, on the address that App.config names.
+            new ServiceStub.Program(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data.txt")).Start(ServiceStub.Program.Address);
+        }
 
         public Ui()
         {
