@@ -34,5 +34,56 @@ namespace MeldaNor.Tests
                 }
             }
         }
+
+        [Fact]
+        public void ParametersNarrowTheRows()
+        {
+            using (var ui = new Ui())
+            {
+                ui.Logon("anna", "secret", "1");
+                ui.Select("Export - GetBankAccounts");
+                string open = ui.Click("btnGetDataSet");
+                Assert.Contains("1200.01.00001", open);
+                Assert.DoesNotContain("1200.01.00002", open);
+                ui.Get<ComboBox>("cbParam3").SelectedIndex = 1;
+                Assert.Equal(new[] { "1200.01.00002" }, AccountNos(ui.Click("btnGetDataSet")));
+                ui.Get<ComboBox>("cbParam3").SelectedIndex = 2;
+                Assert.Equal(new[] { "1200.01.00001", "1200.01.00002" }, AccountNos(ui.Click("btnGetDataSet")));
+                ui.Param(1, "vestBANK");
+                Assert.Equal(new[] { "1200.01.00002" }, AccountNos(ui.Click("btnGetDataSet")));
+                ui.Param(1, "");
+                ui.Param(2, "Currency = 'NOK'");
+                Assert.Equal(new[] { "1200.01.00001" }, AccountNos(ui.Click("btnGetDataSet")));
+                ui.Get<TextBox>("txtEntityCode").Text = "2";
+                Assert.Empty(AccountNos(ui.Click("btnGetDataSet")));
+                ui.Param(2, "");
+                Assert.Equal(new[] { "1500.02.00001" }, AccountNos(ui.Click("btnGetDataSet")));
+            }
+        }
+
+        private static string[] AccountNos(string dataSet)
+        {
+            var found = new System.Collections.Generic.List<string>();
+            foreach (Match m in Regex.Matches(dataSet, "<AccountNo>(.*?)</AccountNo>"))
+                found.Add(m.Groups[1].Value);
+            return found.ToArray();
+        }
+
+        [Fact]
+        public void ErrorsShowTheirMessage()
+        {
+            using (var ui = new Ui())
+            {
+                ui.Select("Export - GetBankAccounts");
+                ui.Logon("anna", "wrong", "1");
+                Assert.Equal("Logon failed for user anna", ui.Click("btnGetDataSet"));
+                ui.Logon("anna", "secret", "1");
+                ui.Param(2, "Currency = ");
+                string invalid = ui.Click("btnGetDataSet");
+                Assert.Equal(Record.Exception(() => new System.Data.DataTable().Select("Currency = ")).Message, invalid);
+                ui.Logon("anna", "secret", "one");
+                Assert.Equal(Record.Exception(() => int.Parse("one")).Message, ui.Click("btnGetDataSet"));
+            }
+        }
     }
 }
