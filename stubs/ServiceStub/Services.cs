@@ -88,6 +88,19 @@ namespace ServiceStub
                 throw new InvalidOperationException("Invalid key for user " + user);
 
             string entity = Arg(operation, "iEntityCode");
+            switch (name)
+            {
+                case "AddObjectValue":
+                    return AddObjectValue(int.Parse(entity), Arg(operation, "sObjectID"), Arg(operation, "sCode"), Arg(operation, "sDescription"));
+                case "ReceiveFile":
+                case "ReceiveFileIntegrationSource":
+                    return Upload(Arg(operation, "sFileName"), Convert.FromBase64String(Arg(operation, "aFile")), Arg(operation, "sImportCode"),
+                        int.Parse(entity), Arg(operation, "sIntegrationSource")).ToString();
+                case "BudgetImport":
+                    return BudgetImport(Arg(operation, "sFileName"), Convert.FromBase64String(Arg(operation, "aFile")), Arg(operation, "sImportCode"),
+                        int.Parse(entity), int.Parse(Arg(operation, "isFiscalYear")), int.Parse(Arg(operation, "itFiscalPeriodFrom")),
+                        int.Parse(Arg(operation, "itFiscalPeriodTo")), Arg(operation, "sBudget"), Arg(operation, "bDelete") == "true").ToString();
+            }
             if (name.EndsWith("Schema"))
                 return Schema(Table(name.Substring(0, name.Length - "Schema".Length)));
             if (name.EndsWith("Data"))
@@ -104,6 +117,59 @@ namespace ServiceStub
             string key = Guid.NewGuid().ToString("N");
             keys[key] = user + "|" + application;
             return key;
+        }
+
+        /// <summary>Stores a value under the entity's object and returns its key; a code the object has is refused.</summary>
+        private string AddObjectValue(int entity, string objectId, string code, string description)
+        {
+            DataTable values = data.Tables["GetObjectValues"];
+            if (values.Rows.Cast<DataRow>().Any(r => (int)r["EntityCode"] == entity && (string)r["ObjectID"] == objectId && (string)r["Code"] == code))
+                throw new InvalidOperationException("Object " + objectId + " already has the value " + code);
+            long key = NextId(values, "Key");
+            values.Rows.Add(key, entity, objectId, code, description, false);
+            return key.ToString();
+        }
+
+        /// <summary>Records an upload under a new id, keeping its bytes, and returns the id.</summary>
+        private long Upload(string fileName, byte[] file, string importCode, int entity, string integrationSource)
+        {
+            DataTable imports = data.Tables["GetFileImports"];
+            long id = NextId(imports, "FileImportId");
+            imports.Rows.Add(id, entity, fileName, importCode, integrationSource ?? "", file.LongLength, DateTime.Now, false);
+            files[id] = file;
+            return id;
+        }
+
+        private static long NextId(DataTable table, string column)
+        {
+            return table.Rows.Cast<DataRow>().Select(r => (long)r[column]).DefaultIfEmpty(0).Max() + 1;
+        }
+
+        /// <summary>
+        /// Records the upload and loads its lines (account;period;amount) that fall in the period
+        /// range into the budget of the entity and year, first removing the budget's lines in that
+        /// range when asked to.
+        /// </summary>
+        private long BudgetImport(string fileName, byte[] file, string importCode, int entity, int year, int periodFrom, int periodTo, string budget, bool delete)
+        {
+            var lines = new List<object[]>();
+            foreach (string line in Encoding.UTF8.GetString(file).Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                string[] fields = line.Split(';');
+                int period = int.Parse(fields[1]);
+                if (period >= periodFrom && period <= periodTo)
+                    lines.Add(new object[] { entity, budget, year, period, fields[0], decimal.Parse(fields[2], System.Globalization.CultureInfo.InvariantCulture), false });
+            }
+            DataTable details = data.Tables["GetBudgetDetails"];
+            if (delete)
+            {
+                foreach (DataRow row in details.Rows.Cast<DataRow>().ToList())
+                    if ((int)row["EntityCode"] == entity && (string)row["Budget"] == budget && (int)row["FiscalYear"] == year && (int)row["Period"] >= periodFrom && (int)row["Period"] <= periodTo)
+                        details.Rows.Remove(row);
+            }
+            foreach (object[] line in lines)
+                details.Rows.Add(line);
+            return Upload(fileName, file, importCode, entity, null);
         }
 
         private DataTable Table(string export)

@@ -15,7 +15,7 @@ namespace MeldaNor.Tests
         static Ui()
         {
             // The service replacement, on the address that App.config names.
-            new ServiceStub.Program(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data.txt")).Start(ServiceStub.Program.Address);
+            new ServiceStub.Program(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data.txt")).Start();
         }
 
         public Ui()
