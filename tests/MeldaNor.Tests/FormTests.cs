@@ -1,3 +1,4 @@
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -58,6 +59,20 @@ namespace MeldaNor.Tests
                 ui.Logon(user, password, entity);
                 ui.Select("Export - GetBankAccounts");
                 Assert.Equal("Missing User Name, Password or Entity Code", ui.Click("btnGetDataSet"));
+            }
+        }
+
+        [Fact]
+        public void CtrlASelectsTheWholeResult()
+        {
+            using (var ui = new Ui())
+            {
+                var result = ui.Get<TextBox>("txtResult");
+                result.Text = "line one\r\nline two";
+                var ctrlA = new KeyPressEventArgs((char)1);
+                typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(result, new object[] { ctrlA });
+                Assert.True(ctrlA.Handled);
+                Assert.Equal(result.Text, result.SelectedText);
             }
         }
     }
