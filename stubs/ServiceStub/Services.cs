@@ -83,8 +83,8 @@ namespace ServiceStub
 
             string user = Arg(operation, "sUserName");
             string key = Arg(operation, "sKey") ?? "";
-            string application;
-            if (!keys.TryGetValue(key, out application) || application != user + "|" + Arg(operation, "sApplication"))
+            string owner;
+            if (!keys.TryGetValue(key, out owner) || owner != user + "|" + Arg(operation, "sApplication"))
                 throw new InvalidOperationException("Invalid key for user " + user);
 
             string entity = Arg(operation, "iEntityCode");
