@@ -20,7 +20,6 @@ namespace MeldaNor.Tests
 
         public Ui()
         {
-            Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".config/.mono/certs/MY"));
             Form = new TestForm();
             Form.Show();
         }
