@@ -14,6 +14,8 @@ namespace MeldaNor.Tests
 
         static Ui()
         {
+            // As Program.Main sets it: without it a service call now and then hangs under Mono.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             // The service replacement, on the address that App.config names.
             new ServiceStub.Program(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data.txt")).Start();
         }
