@@ -48,6 +48,25 @@ namespace MeldaNor.Tests
             }
         }
 
+        [Fact]
+        public void CallsWorkWithTheChosenCertificateAndWithNone()
+        {
+            // test.sh puts a trusted certificate issued by ZALDALIN.NET in the throwaway home's store.
+            using (var ui = new Ui())
+            {
+                var certificates = ui.Get<ComboBox>("cbCertificate");
+                Assert.Equal(2, certificates.Items.Count);
+                Assert.Equal("", certificates.Items[0].ToString());
+                Assert.StartsWith("CN=ZALDALIN.NET [Expires: ", certificates.Items[1].ToString());
+                Assert.Equal(1, certificates.SelectedIndex);
+                ui.Logon("anna", "secret", "1");
+                ui.Select("Export - GetBankAccounts");
+                Assert.Contains("<AccountNo>1200.01.00001</AccountNo>", ui.Click("btnGetDataSet"));
+                certificates.SelectedIndex = 0;
+                Assert.Contains("<AccountNo>1200.01.00001</AccountNo>", ui.Click("btnGetDataSet"));
+            }
+        }
+
         [Theory]
         [InlineData("", "secret", "1")]
         [InlineData("anna", " ", "1")]
