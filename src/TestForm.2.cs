@@ -20,6 +20,9 @@ namespace MeldaNor
             // frozen until they return. The wait cursor is the only sign that work is in progress.
             SetWaitCursor(true);
 
+            X.Authentication.AuthenticationSoapClient authClient = null;
+            X.Export.ExportSoapClient soapClient = null;
+
             try
             {
                 // Service calls happen only when ValidateUserPasswordEntity returns true.
@@ -27,8 +30,6 @@ namespace MeldaNor
                 // handler just restores the cursor.
                 if (ValidateUserPasswordEntity())
                 {
-                    X.Authentication.AuthenticationSoapClient authClient;
-
                     authClient = new X.Authentication.AuthenticationSoapClient();
 
                     // Logon has to come first because every export call below takes this session
@@ -36,8 +37,6 @@ namespace MeldaNor
                     // LogonKey throws, no export client is created and the exception message ends
                     // up in txtResult.
                     string session = authClient.LogonKey(txtUserName.Text, txtPassword.Text, Settings.Default.Application);
-
-                    X.Export.ExportSoapClient soapClient;
 
                     // A new export client is built on every click, so the certificate or
                     // credential-type choice from an earlier click never carries over to this
@@ -323,6 +322,11 @@ namespace MeldaNor
                 // and whatever result was displayed before is overwritten.
                 txtResult.Text = ex.Message;
             }
+
+            // Neither client is used after this click. Abort releases each one's channel whether
+            // the call succeeded or failed, and unlike Close it does not throw on a faulted channel.
+            if (authClient != null) authClient.Abort();
+            if (soapClient != null) soapClient.Abort();
 
             // Every exception is caught above, so this line runs after both success and failure
             // and the cursor is always restored unless the catch block itself throws.

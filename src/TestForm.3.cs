@@ -18,6 +18,9 @@ namespace MeldaNor
 			// being checked.
 			SetWaitCursor(true);
 
+            AuthenticationSoapClient auth = null;
+            ExportSoapClient export = null;
+
             // The try covers logon, client setup, argument parsing and the service call, so one
             // error message path serves all of them.
             try
@@ -28,7 +31,7 @@ namespace MeldaNor
                 {
                     // A new authentication client is made per click. Case 33 reuses it for its
                     // second logon.
-                    AuthenticationSoapClient auth = new AuthenticationSoapClient();
+                    auth = new AuthenticationSoapClient();
                     // The logon comes first and runs for every click that passes validation. A
                     // logon failure, such as a rejected password reported as a fault, jumps to the
                     // catch before the export client is even created. Every export call then
@@ -37,7 +40,7 @@ namespace MeldaNor
 
                     // A new export client is built on every click. The certificate chosen below is
                     // therefore set on this instance only.
-                    ExportSoapClient export = new ExportSoapClient();
+                    export = new ExportSoapClient();
                     // Credentials and binding security must be set here, before the first call on
                     // this client. Once WCF opens the channel factory they become read-only, and
                     // changing them afterwards throws. The certificate goes only to the export
@@ -219,6 +222,11 @@ namespace MeldaNor
                 // the fault reason text sent by the service.
                 txtResult.Text = ex.Message;
             }
+
+            // Neither client is used after this click. Abort releases each one's channel whether
+            // the call succeeded or failed, and unlike Close it does not throw on a faulted channel.
+            if (auth != null) auth.Abort();
+            if (export != null) export.Abort();
 
 			// This reset runs after both the normal path and the catch. Since the catch takes
 			// every exception, the cursor is restored unless the catch itself throws.

@@ -20,13 +20,17 @@ namespace MeldaNor
         private void btnExecute_Click(object sender, System.EventArgs e) {
             this.SetWaitCursor(true);
 
+            AuthenticationSoapClient oAuthenticationClient = null;
+            ImportSoapClient oImportClient = null;
+            FileUploadSoapClient oFileUploadClient = null;
+
             try {
                 if (this.ValidateUserPasswordEntity()) {
-                    AuthenticationSoapClient oAuthenticationClient = new AuthenticationSoapClient();
+                    oAuthenticationClient = new AuthenticationSoapClient();
                     string sKey = oAuthenticationClient.LogonKey(this.txtUserName.Text, this.txtPassword.Text, Properties.Settings.Default.Application);
 
-                    ImportSoapClient oImportClient = new ImportSoapClient();
-                    FileUploadSoapClient oFileUploadClient = new FileUploadSoapClient();
+                    oImportClient = new ImportSoapClient();
+                    oFileUploadClient = new FileUploadSoapClient();
                     // Without a certificate the transport credential type is set to None, so the
                     // binding does not ask for one. The casts assume a BasicHttpBinding endpoint;
                     // any other binding throws, and the catch below shows the error.
@@ -93,6 +97,12 @@ namespace MeldaNor
                 // text. Because nothing is rethrown, the cursor reset below is always reached.
                 this.txtResult.Text = ex.Message;
             }
+
+            // No client is used after this click. Abort releases each one's channel whether the
+            // call succeeded or failed, and unlike Close it does not throw on a faulted channel.
+            if (oAuthenticationClient != null) oAuthenticationClient.Abort();
+            if (oImportClient != null) oImportClient.Abort();
+            if (oFileUploadClient != null) oFileUploadClient.Abort();
 
             this.SetWaitCursor(false);
         }

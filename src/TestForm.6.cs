@@ -465,6 +465,13 @@ namespace MeldaNor
             llbEndpointExport        .Text = exportClient        .Endpoint.Address.ToString();
             llbEndpointImport        .Text = importClient        .Endpoint.Address.ToString();
             llbEndpointFileUpload    .Text = fileuploadClient    .Endpoint.Address.ToString();
+
+            // Only the addresses were needed, so the clients are released again. Abort frees a
+            // client that has never opened a channel without any call to the service.
+            authenticationClient.Abort();
+            exportClient        .Abort();
+            importClient        .Abort();
+            fileuploadClient    .Abort();
         }
 
         private void llbEndpointAuthentication_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
