@@ -11,7 +11,7 @@ namespace MeldaNor
     #region Class TestForm ........................................
     public partial class TestForm : Form
     {
-        #region WebSerivce type ...................................
+        #region WebService type ...................................
         private void ToggleButtons(WebServiceType eType)
         {
             // Import and file upload are run with one execute call. Export offers separate schema
@@ -73,7 +73,7 @@ namespace MeldaNor
                     {
                         // Clears the mask explicitly because the same text box may have been a
                         // password field for the previous service.
-                        txt.PasswordChar = (char)0;
+                        txt.PasswordChar = '\0';
                     }
 
                     break;
@@ -110,7 +110,7 @@ namespace MeldaNor
                     var chk = GetCheckBox(iParam);
                     // Only "1" checks the box. Any other default, including the empty default,
                     // leaves it unchecked.
-                    chk.Checked = (sDefault == "1" ? true : false);
+                    chk.Checked = sDefault == "1";
                     chk.Visible = true;
                     // The caption comes from the row label, so the check box itself shows no text.
                     chk.Text = "";
@@ -118,7 +118,7 @@ namespace MeldaNor
             };
         }
         #endregion
-        #region Get Paramater Value ...............................
+        #region Get Parameter Value ...............................
         /// <summary>
         /// Returns a boxed value whose runtime type follows eType: string, long, int, DateTime,
         /// bool, or the DataOption value. The caller must read it with the same ParamType that
@@ -129,13 +129,11 @@ namespace MeldaNor
             switch (eType)
             {
                 case ParamType.TEXT:
-                    var txt = GetTextBox(iParam);
-                    return txt.Text;
+                    return GetTextBox(iParam).Text;
                 case ParamType.LONG:
-                    txt = GetTextBox(iParam);
                     // Throws FormatException on empty or non-numeric text and OverflowException
                     // outside the long range.
-                    return long.Parse(txt.Text);
+                    return long.Parse(GetTextBox(iParam).Text);
                 case ParamType.DATETIME:
                     var dt = GetDateTime(iParam);
                     dt.Visible = true;
@@ -146,12 +144,10 @@ namespace MeldaNor
                     // -1 and this throws.
                     return ((DataOptionItem)cb.Items[cb.SelectedIndex]).Value;
                 case ParamType.CHECKBOX:
-                    var chk = GetCheckBox(iParam);
-                    return chk.Checked;
+                    return GetCheckBox(iParam).Checked;
                 case ParamType.INT:
-                    txt = GetTextBox(iParam);
                     // Same failures as LONG, but with the narrower int range.
-                    return int.Parse(txt.Text);
+                    return int.Parse(GetTextBox(iParam).Text);
                 default:
                     return null;
             };
